@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public partial class bstın : MonoBehaviour {
+ 
+
+    // Use this for initialization
+    void Start () {
+        pngg.SetActive(false);
+        
+    }
+    
+    /// <summary>
+    /// Runs when the pointer leaves this collider, so the vibration comes before pngg is shown.
+    /// </summary>
+    void OnMouseExit(){
+        Handheld.Vibrate();
+         pngg.SetActive(true);
+    }
+}
