@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class bstın : MonoBehaviour {
+    public GameObject pngg;
  
 
     // Use this for initialization

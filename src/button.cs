@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class button : MonoBehaviour {
     public float a = 2.5f;
 public string levelname;
+public LevelTimer beyaz;
 
 
 	// Use this for initialization
@@ -14,12 +15,8 @@ public string levelname;
 	void OnMouseDown() {
         // Hides this object first, so it takes no further clicks after this one.
         gameObject.SetActive(false);
+        beyaz.a = a;
+        beyaz.levelname = levelname;
         beyaz.gameObject.SetActive(true);
-        // Each click subtracts only one frame's time, so the scene loads only once a reaches zero.
-        a -= Time.deltaTime;
-        if (a <= 0)
-        {
-            Application.LoadLevel(levelname);
-        }
     }
 }
