@@ -4,9 +4,9 @@ using System.Collections.Generic;
 using UnityEngine;
 
 static class Example {
-	static List<GameObject> scene = new List<GameObject>();
+	static List<GameObject> scene = new();
 
-	// Puts a script on a GameObject of its own in the scene.
+	// A script on a GameObject of its own.
 	static T Add<T>() where T : MonoBehaviour, new() {
 		var gameObject = new GameObject();
 		scene.Add(gameObject);

@@ -1,5 +1,5 @@
 // A plain stand-in for the Unity engine, which is not here: only the members the scripts use.
-// What the engine does outside the scene is printed, one line a call.
+// What it does outside the scene is printed.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -11,9 +11,9 @@ namespace UnityEngine {
 	}
 
 	public class GameObject {
-		public Transform transform = new Transform();
-		public bool activeSelf { get; private set; } = true;
-		List<MonoBehaviour> scripts = new List<MonoBehaviour>();
+		public Transform transform = new();
+		public bool activeSelf = true;
+		List<MonoBehaviour> scripts = new();
 
 		public T AddComponent<T>() where T : MonoBehaviour, new() {
 			var script = new T { gameObject = this };
@@ -23,7 +23,6 @@ namespace UnityEngine {
 
 		public void SetActive(bool value) { activeSelf = value; }
 
-		// The engine sends nothing to an inactive object.
 		public void SendMessage(string name) {
 			foreach (var script in scripts)
 				if (activeSelf)
@@ -49,13 +48,13 @@ namespace UnityEngine {
 	}
 
 	public static class Application {
-		public static void LoadLevel(int index) { Console.WriteLine("LoadLevel " + index); }
-		public static void LoadLevel(string name) { Console.WriteLine("LoadLevel " + name); }
-		public static void Quit() { Console.WriteLine("Quit"); }
-		public static void OpenURL(string url) { Console.WriteLine("OpenURL " + url); }
+		public static void LoadLevel(int index) => Console.WriteLine("LoadLevel " + index);
+		public static void LoadLevel(string name) => Console.WriteLine("LoadLevel " + name);
+		public static void Quit() => Console.WriteLine("Quit");
+		public static void OpenURL(string url) => Console.WriteLine("OpenURL " + url);
 	}
 
 	public static class Handheld {
-		public static void Vibrate() { Console.WriteLine("Vibrate"); }
+		public static void Vibrate() => Console.WriteLine("Vibrate");
 	}
 }
