@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class bstın : MonoBehaviour {
+public class bstın : MonoBehaviour {
     public GameObject pngg;
  
 

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class button : MonoBehaviour {
+public class button : MonoBehaviour {
     public float a = 2.5f;
 public string levelname;
 public LevelTimer beyaz;
